@@ -129,7 +129,7 @@ namespace CalreDor.Properties {
         }
         
         /// <summary>
-        ///   「一括適用を中断しました。 要素数：{0}  成功：{1}  失敗：{2}」のようなローカライズされた文字列を検索します。
+        ///   「一括適用を中断しました。」のようなローカライズされた文字列を検索します。
         /// </summary>
         internal static string FINISHED_MESSAGE_ABORT_EXECUTION {
             get {
@@ -138,7 +138,7 @@ namespace CalreDor.Properties {
         }
         
         /// <summary>
-        ///   「一括適用完了。 要素数：{0}  成功：{1}  失敗：{2}」のようなローカライズされた文字列を検索します。
+        ///   「一括適用完了。 適用数：{0}」のようなローカライズされた文字列を検索します。
         /// </summary>
         internal static string FINISHED_MESSAGE_EXECUTE {
             get {
@@ -147,7 +147,7 @@ namespace CalreDor.Properties {
         }
         
         /// <summary>
-        ///   「出力完了。」のようなローカライズされた文字列を検索します。
+        ///   「出力完了。 出力したルール数:{0}」のようなローカライズされた文字列を検索します。
         /// </summary>
         internal static string FINISHED_MESSAGE_EXPORT {
             get {
@@ -228,7 +228,7 @@ namespace CalreDor.Properties {
         }
         
         /// <summary>
-        ///   「Language」のようなローカライズされた文字列を検索します。
+        ///   「-Language」のようなローカライズされた文字列を検索します。
         /// </summary>
         internal static string MENUITEM_LANGUAGE {
             get {
@@ -246,7 +246,7 @@ namespace CalreDor.Properties {
         }
         
         /// <summary>
-        ///   「ルール(&amp;R)」のようなローカライズされた文字列を検索します。
+        ///   「-ルール(&amp;R)」のようなローカライズされた文字列を検索します。
         /// </summary>
         internal static string MENUITEM_RULE {
             get {
@@ -300,7 +300,7 @@ namespace CalreDor.Properties {
         }
         
         /// <summary>
-        ///   「ルールファイル(&amp;F)」のようなローカライズされた文字列を検索します。
+        ///   「-ルールファイル(&amp;F)」のようなローカライズされた文字列を検索します。
         /// </summary>
         internal static string MENUITEM_RULEFILE {
             get {
@@ -327,7 +327,7 @@ namespace CalreDor.Properties {
         }
         
         /// <summary>
-        ///   「色(&amp;C)」のようなローカライズされた文字列を検索します。
+        ///   「-色(&amp;C)」のようなローカライズされた文字列を検索します。
         /// </summary>
         internal static string MENUITEM_TITLE {
             get {
@@ -345,7 +345,7 @@ namespace CalreDor.Properties {
         }
         
         /// <summary>
-        ///   「ルール名に使用できない文字が含まれています。{ } &lt; &gt; / \ F をルール名に使わないで下さい。」のようなローカライズされた文字列を検索します。
+        ///   「ルール名に使用できない文字が含まれています。, (カンマ) をルール名に使わないで下さい。」のようなローカライズされた文字列を検索します。
         /// </summary>
         internal static string MESSAGE1_ERROR_ILLEGAL_CHARACTER_IN_RULE_NAME {
             get {
@@ -363,7 +363,7 @@ namespace CalreDor.Properties {
         }
         
         /// <summary>
-        ///   「要素名に使用できない文字が含まれています。{ } &lt; &gt; / \ F を要素名に使わないで下さい。」のようなローカライズされた文字列を検索します。
+        ///   「要素名に使用できない文字が含まれています。, (カンマ) を要素名に使わないで下さい。」のようなローカライズされた文字列を検索します。
         /// </summary>
         internal static string MESSAGE2_ERROR_ILLEGAL_CHARACTER_IN_ELEMENT_NAME {
             get {
@@ -372,7 +372,7 @@ namespace CalreDor.Properties {
         }
         
         /// <summary>
-        ///   「パッケージ名に使用できない文字が含まれています。{ } &lt; &gt; / \ F をパッケージ名に使わないで下さい。」のようなローカライズされた文字列を検索します。
+        ///   「パッケージ名に使用できない文字が含まれています。, (カンマ) をパッケージ名に使わないで下さい。」のようなローカライズされた文字列を検索します。
         /// </summary>
         internal static string MESSAGE2_ERROR_ILLEGAL_CHARACTER_IN_PACKAGE_NAME {
             get {
