@@ -1,0 +1,82 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CalreDor.Tests {
+	/// <summary>The branches and error paths that the jobs rest on.</summary>
+	public class ErrorPathTests : AddinTest {
+		private const string RED = "Red,Shapes,^C,Diagram,True,0000FF,True,00FF00,True,FF0000,True,3";
+
+		[Fact]
+		public void ExecuteNeedsRulesAndAnOpenDiagram() {
+			Assert.Equal(new[] { "Please define rules first." }, Click(new Main(), TITLE, "E&xecute", Ok));
+			Assert.Equal(new[] { "Please open a diagram first." }, Click(StartWithRules(RED), TITLE, "E&xecute", Ok));
+		}
+
+		[Fact]
+		public void ExecuteOnASelectionColoursOnlyTheSelectedObjects() {
+			EA.DiagramObject[] objects = OpenDiagram("Shapes/Circle", "Shapes/Cube*").ToArray();
+
+			Assert.Equal(new[] { "The rules will be applied to the selected elements. Are you sure?", "The rules were applied. Applications: 1" }, Click(StartWithRules(RED), TITLE, "E&xecute", Yes, Ok));
+			Assert.Equal(new[] { 0, 0x0000FF }, new[] { objects[0].FontColor, objects[1].FontColor });
+		}
+
+		[Fact]
+		public void NoAtTheConfirmationAbortsTheRun() {
+			EA.DiagramObject circle = OpenDiagram("Shapes/Circle").Single();
+
+			Assert.Equal(new[] { "The rules will be applied to all elements. Are you sure?", "The rules were not applied." }, Click(StartWithRules(RED), TITLE, "E&xecute", No, Ok));
+			Assert.Equal(0, circle.FontColor);
+			Assert.Equal(0, Repository.ReloadedDiagramID);
+		}
+
+		[Fact]
+		public void AModelTargetedRuleSetsTheElementsAppearance() {
+			EA.DiagramObject memo = OpenDiagram("Notes/Memo").Single();
+
+			Click(StartWithRules("Blue,Notes,,Model,True,000001,False,000002,True,000003,True,2"), TITLE, "E&xecute", Yes, Ok);
+			Assert.Equal(new[] { "1=1", "2=3", "3=2" }, Repository.GetElementByID(memo.ElementID).Appearance.Select(a => a.Key + "=" + a.Value).OrderBy(a => a));
+			Assert.Equal(0, memo.FontColor);
+		}
+
+		[Fact]
+		public void AnInvalidPatternIsSkippedAtExecute() {
+			EA.DiagramObject circle = OpenDiagram("Shapes/Circle").Single();
+
+			Assert.Equal("The rules were applied. Applications: 1", Click(StartWithRules("Bad,(,,Diagram,True,000009,True,000009,True,000009,True,5", RED), TITLE, "E&xecute", Yes, Ok).Last());
+			Assert.Equal(0x0000FF, circle.FontColor);
+		}
+
+		[Fact]
+		public void TheRuleEditorsChecksLeaveAcceptDisabled() {
+			string[][] cases = {
+				new[] { "", "Shapes", "", "Please enter a rule name" },
+				new[] { "A,B", "Shapes", "", "The rule name contains a character that cannot be used. Do not use , (comma) in the rule name." },
+				new[] { "Red", "Shapes", "", "A rule with the same name already exists. Please choose another name." },
+				new[] { "New", "(", "", "The package name's regular expression has a syntax error. For details, open the Regular Expression Tester." },
+				new[] { "New", "", "[", "The element name's regular expression has a syntax error. For details, open the Regular Expression Tester." },
+				new[] { "New", "a,b", "", "The package name contains a character that cannot be used. Do not use , (comma) in the package name." },
+				new[] { "New", "", "a,b", "The element name contains a character that cannot be used. Do not use , (comma) in the element name." },
+				new[] { "New", "", "", "Please enter a package name or an element name." },
+			};
+			string[] hints = null;
+			bool[] enabled = null;
+
+			Click(StartWithRules(RED), TITLE, "&Add Rule", form => {
+				hints = cases.Select(c => {
+					Find<TextBox>(form, "textBoxRuleName").Text = c[0];
+					Find<TextBox>(form, "textBoxPackageName").Text = c[1];
+					Find<TextBox>(form, "textBoxElementName").Text = c[2];
+					return Find<Label>(form, "labelHintMessage1").Text + Find<Label>(form, "labelHintMessage2").Text;
+				}).ToArray();
+				enabled = new[] { Find<Button>(form, "buttonAccept").Enabled, false };
+				Find<TextBox>(form, "textBoxRuleName").Text = "New";
+				Find<TextBox>(form, "textBoxPackageName").Text = "Shapes";
+				enabled[1] = Find<Button>(form, "buttonAccept").Enabled;
+				form.Close();
+			});
+			Assert.Equal(cases.Select(c => c[3]), hints);
+			Assert.Equal(new[] { false, true }, enabled);
+		}
+	}
+}
