@@ -34,8 +34,8 @@ namespace CalreDor.Tests {
 		public void AModelTargetedRuleSetsTheElementsAppearance() {
 			EA.DiagramObject memo = OpenDiagram("Notes/Memo").Single();
 
-			Click(StartWithRules("Blue,Notes,,Model,True,000001,False,000002,True,000003,True,2"), TITLE, "E&xecute", Yes, Ok);
-			Assert.Equal(new[] { "1=1", "2=3", "3=2" }, Repository.GetElementByID(memo.ElementID).Appearance.Select(a => a.Key + "=" + a.Value).OrderBy(a => a));
+			Click(StartWithRules("Blue,Notes,,Model,True,000001,True,000002,True,000003,True,4"), TITLE, "E&xecute", Yes, Ok);
+			Assert.Equal(new[] { "0=2", "1=1", "2=3", "3=4" }, Repository.GetElementByID(memo.ElementID).Appearance.Select(a => a.Key + "=" + a.Value).OrderBy(a => a));
 			Assert.Equal(0, memo.FontColor);
 		}
 
