@@ -30,8 +30,7 @@ namespace CalreDor.Tests {
 			Main main = new Main();
 			string[] items = MenuItems(main, "MainMenu", TITLE);
 
-			Assert.Equal(new[] { "Execute once a diagram is open", "Some menus are shown only after a rule is added" }, items.Where(item => !MenuState(main, TITLE, item)[0]).Except(new[] { "Remove A&ll" }));
-			Assert.Equal(new[] { false, false }, MenuState(main, TITLE, "Remove A&ll"));
+			Assert.Equal(new[] { "Execute once a diagram is open", "Remove A&ll", "Some menus are shown only after a rule is added" }, items.Where(item => !MenuState(main, TITLE, item)[0]));
 			Assert.Equal(new[] { false, false }, MenuState(main, RULE_FILE, "Expor&t"));
 			Assert.Equal(new[] { true, false }, MenuState(main, RULE_FILE, "&Import"));
 			Assert.Equal(new[] { true, true }, MenuState(main, LANGUAGE, "English"));
