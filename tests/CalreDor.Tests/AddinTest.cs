@@ -103,7 +103,7 @@ namespace CalreDor.Tests {
 		}
 
 		protected static void Press(Form form, string text) {
-			form.Controls.Cast<Control>().ToList().OfType<Button>().Single(b => b.Text.Replace("&", "") == text).PerformClick();
+			form.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == text).PerformClick();
 		}
 
 		protected static readonly Action<Form> Yes = form => Press(form, "Yes");

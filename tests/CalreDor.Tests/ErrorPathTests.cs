@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -60,23 +61,21 @@ namespace CalreDor.Tests {
 				new[] { "New", "", "", "Please enter a package name or an element name." },
 			};
 			string[] hints = null;
-			bool[] enabled = null;
+			bool validEnablesAccept = false;
 
 			Click(StartWithRules(RED), TITLE, "&Add Rule", form => {
-				hints = cases.Select(c => {
-					Find<TextBox>(form, "textBoxRuleName").Text = c[0];
-					Find<TextBox>(form, "textBoxPackageName").Text = c[1];
-					Find<TextBox>(form, "textBoxElementName").Text = c[2];
-					return Find<Label>(form, "labelHintMessage1").Text + Find<Label>(form, "labelHintMessage2").Text;
-				}).ToArray();
-				enabled = new[] { Find<Button>(form, "buttonAccept").Enabled, false };
-				Find<TextBox>(form, "textBoxRuleName").Text = "New";
-				Find<TextBox>(form, "textBoxPackageName").Text = "Shapes";
-				enabled[1] = Find<Button>(form, "buttonAccept").Enabled;
+				Func<string, string, string, string> fill = (ruleName, packageName, elementName) => {
+					Find<TextBox>(form, "textBoxRuleName").Text = ruleName;
+					Find<TextBox>(form, "textBoxPackageName").Text = packageName;
+					Find<TextBox>(form, "textBoxElementName").Text = elementName;
+					return Find<Label>(form, "labelHintMessage1").Text + Find<Label>(form, "labelHintMessage2").Text + (Find<Button>(form, "buttonAccept").Enabled ? " (Accept enabled)" : "");
+				};
+				hints = cases.Select(c => fill(c[0], c[1], c[2])).ToArray();
+				validEnablesAccept = fill("New", "Shapes", "") == " (Accept enabled)";
 				form.Close();
 			});
 			Assert.Equal(cases.Select(c => c[3]), hints);
-			Assert.Equal(new[] { false, true }, enabled);
+			Assert.True(validEnablesAccept);
 		}
 	}
 }

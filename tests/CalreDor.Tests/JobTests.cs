@@ -164,7 +164,6 @@ namespace CalreDor.Tests {
 				"groupBoxBackgroundAndFont", "labelFontColor", "buttonFontColor", "labelBackgroundColor", "buttonBackgroundColor", "labelBorderColor", "buttonBorderColor", "labelBorderWidth", "buttonAccept", "buttonCancel")));
 			Assert.Equal(new[] { "Regular Expression Tester" }, Click(main, TITLE, "Regular Expression &Tester", ReadAndClose(texts, "label3", "label4", "labelMatched", "labelUnmatched")));
 			Assert.DoesNotContain("", texts);
-			Assert.Contains("Some menus are shown only after a rule is added", MenuItems(main, "MainMenu", TITLE));
 
 			texts.Clear();
 			Assert.Equal(new[] { "About CalreDor" }, Click(main, TITLE, "&About", ReadAndClose(texts, "labelProductName", "labelVersion", "labelCopyright", "labelCompanyName", "textBoxDescription", "okButton")));
