@@ -92,6 +92,7 @@ namespace CalreDor {
 					mRulesDirectory = System.IO.Path.GetDirectoryName(fileName);
                     MessageBox.Show(string.Format(Properties.Resources.FINISHED_MESSAGE_EXPORT, mRuleManager.getCount()), Properties.Resources.DIALOG_TITLE, MessageBoxButtons.OK);
 				}
+				dialog.Dispose();
 			} else if (ItemName == Properties.Resources.MENUITEM_RULEFILE_IMPORT) {
 				OpenFileDialog dialog = new OpenFileDialog();
                 dialog.Filter = Properties.Resources.FILE_DIALOG_FILTER;
@@ -106,6 +107,7 @@ namespace CalreDor {
 					// the ones loaded at the next start.
 					ExportAutoSaveFile();
 				}
+				dialog.Dispose();
 			} else if (ItemName == Properties.Resources.MENUITEM_REGEX_TESTER) {
 				ShowRegexTester();
 			} else if (MenuName == Properties.Resources.MENUITEM_LANGUAGE) {
@@ -121,11 +123,13 @@ namespace CalreDor {
         private void ShowRegexTester(){
             var form = new RegexTester();
             form.ShowDialog();
+            form.Dispose();
         }
 
         private void ShowAbout() {
             var form = new AboutBox();
             form.ShowDialog();
+            form.Dispose();
         }
         
 		private string GetDefaultRuleFileDirectory() {
@@ -178,6 +182,7 @@ namespace CalreDor {
 				Rule rule = new Rule(form.GetRuleName(), form.GetPackageName(), form.GetElementName(), Rule.Target.Diagram, useFontColor, fontColor, useBackgroundColor, backgroundColor, useBorderColor, borderColor, useBorderWidth, borderWidth);
 				mRuleManager.append(rule);
 			}
+			form.Dispose();
 		}
 
 		private void RemoveRule(string ruleName) {
@@ -209,6 +214,7 @@ namespace CalreDor {
 						rule.SetUseBorderWidth(form.GetUseBorderWidth());
 						rule.SetBorderWidth(form.GetBorderWidth());
 					}
+					form.Dispose();
 					break;
 				}
 			}
