@@ -18,6 +18,8 @@ namespace CalreDor.Tests {
 		protected const string TITLE = "-&Color";
 		protected const string LANGUAGE = "-Language";
 		protected const string RULE_FILE = "-Rule &File";
+		/// <summary>A rule line for Shapes objects whose name begins with C.</summary>
+		protected const string RED = "Red,Shapes,^C,Diagram,True,0000FF,True,00FF00,True,FF0000,True,3";
 		protected readonly string Folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "CalreDor");
 		protected readonly EA.Repository Repository = new EA.Repository();
 

@@ -6,8 +6,6 @@ using Xunit;
 namespace CalreDor.Tests {
 	/// <summary>The branches and error paths that the jobs rest on.</summary>
 	public class ErrorPathTests : AddinTest {
-		private const string RED = "Red,Shapes,^C,Diagram,True,0000FF,True,00FF00,True,FF0000,True,3";
-
 		[Fact]
 		public void ExecuteNeedsRulesAndAnOpenDiagram() {
 			Assert.Equal(new[] { "Please define rules first." }, Click(new Main(), TITLE, "E&xecute", Ok));

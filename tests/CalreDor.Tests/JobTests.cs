@@ -7,7 +7,6 @@ using Xunit;
 namespace CalreDor.Tests {
 	/// <summary>One test for each job, through Main as EA calls it.</summary>
 	public class JobTests : AddinTest {
-		private const string RED = "Red,Shapes,^C,Diagram,True,0000FF,True,00FF00,True,FF0000,True,3";
 		private const string BLUE = "Blue,Notes,,Model,True,000001,False,000002,True,000003,True,2";
 
 		[Fact]
