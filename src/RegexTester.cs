@@ -64,7 +64,7 @@ namespace CalreDor
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
             //ESC
-            if ((System.Windows.Forms.Control.ModifierKeys == 0) && (keyData == System.Windows.Forms.Keys.Escape))
+            if ((System.Windows.Forms.Control.ModifierKeys == System.Windows.Forms.Keys.None) && (keyData == System.Windows.Forms.Keys.Escape))
             {
                 Close();
                 return true;
