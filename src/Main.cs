@@ -30,14 +30,7 @@ namespace CalreDor {
 			mRulesDirectory = GetDefaultRuleFileDirectory();
             mMenuBuilder = new MenuBuilder(mRuleManager, mCultureSetting);
 			ImportAutoSaveFile();
-            this.PrintCulture();
 		}
-
-        private void PrintCulture()
-        {
-            var cul1 = System.Globalization.CultureInfo.CurrentCulture;
-            var cul2 = System.Threading.Thread.CurrentThread.CurrentCulture;
-        }
 
 		// this method is used for menu creation.
 		/// Called from EA.
